@@ -1,0 +1,6 @@
+namespace CyvaVo
+{
+    public class Placeholder
+    {
+    }
+}
