@@ -45,11 +45,7 @@ namespace CyvaVo
             if (this.doPickCheckbox.Checked == true)
             {
                 this.doPickCheckbox.Checked = false;
-                EventHandler<InputPickerArgs> handler = OnInputPicked;
-                if (handler != null)
-                {
-                    handler(this, new InputPickerArgs() { KeyData = keyData });
-                }
+                OnInputPicked?.Invoke(this, new InputPickerArgs() { KeyData = keyData });
                 return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
